@@ -5,6 +5,7 @@ namespace BriraVik.Desktop;
 public sealed record Recipient(string Number, string Name, string Status,
     int Attempts, string Error, string Queued, string SentAt);
 public sealed record CampaignFile(string Name, int Size);
+public sealed record Campaign(long Id, string Name);
 /// <summary>
 /// Files is null unless supplied, so readers must handle both null and an empty list.
 /// </summary>
